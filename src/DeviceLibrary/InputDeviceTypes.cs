@@ -1,0 +1,6 @@
+namespace DeviceLibrary
+{
+    public enum InputDeviceTypes
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Entities.Components
+{
+    public class ActorProfilePreset
+    {
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Entities.Components.LiveInput
+{
+    public abstract class BaseLiveInputComponent
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Entities.Components
+{
+    public class NewtonComponent
+    {
+    }
+}

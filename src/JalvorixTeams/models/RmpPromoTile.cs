@@ -1,0 +1,6 @@
+namespace JalvorixTeams.models
+{
+    public class RmpPromoTile
+    {
+    }
+}

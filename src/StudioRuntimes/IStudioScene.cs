@@ -1,0 +1,6 @@
+namespace StudioRuntimes
+{
+    public interface IStudioScene
+    {
+    }
+}
